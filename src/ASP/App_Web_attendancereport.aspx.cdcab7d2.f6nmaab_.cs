@@ -5,6 +5,228 @@ namespace ASP {
     
     public partial class attendancereport_aspx : sybevan.attendancereport, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlDept() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlDept = @__ctrl;
+            @__ctrl.ID = "ddlDept";
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.LoadDepartment_SelectedIndexChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlEmpName() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlEmpName = @__ctrl;
+            @__ctrl.ID = "ddlEmpName";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlMonthFrom() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlMonthFrom = @__ctrl;
+            @__ctrl.ID = "ddlMonthFrom";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlYearFrom() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlYearFrom = @__ctrl;
+            @__ctrl.ID = "ddlYearFrom";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlMonthTo() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlMonthTo = @__ctrl;
+            @__ctrl.ID = "ddlMonthTo";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlYearTo() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlYearTo = @__ctrl;
+            @__ctrl.ID = "ddlYearTo";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnShow() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnShow = @__ctrl;
+            @__ctrl.ID = "btnShow";
+            @__ctrl.Text = "Show";
+            @__ctrl.Click += new System.EventHandler(this.btnShow_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.LinkButton __BuildControlLinkdownload() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.Linkdownload = @__ctrl;
+            @__ctrl.ID = "Linkdownload";
+            @__ctrl.Text = "Download";
+            @__ctrl.Click += new System.EventHandler(this.linkDownload_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlbtnExprotExcel() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            this.btnExprotExcel = @__ctrl;
+            @__ctrl.ID = "btnExprotExcel";
+            @__ctrl.AlternateText = "Export to Excel";
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.btnExprotExcel_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control279() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("Emp ID");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control278() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.IParserAccessor @__parser;
+            __ctrl1 = this.__BuildControl__control279();
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control281() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("Emp Name");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control280() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.IParserAccessor @__parser;
+            __ctrl1 = this.__BuildControl__control281();
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control283() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("Department");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control282() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.IParserAccessor @__parser;
+            __ctrl1 = this.__BuildControl__control283();
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control285() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("Month");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control284() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.IParserAccessor @__parser;
+            __ctrl1 = this.__BuildControl__control285();
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control287() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("Total Days");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control286() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.IParserAccessor @__parser;
+            __ctrl1 = this.__BuildControl__control287();
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control289() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("Present");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control288() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.IParserAccessor @__parser;
+            __ctrl1 = this.__BuildControl__control289();
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control291() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("Absent");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control290() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.IParserAccessor @__parser;
+            __ctrl1 = this.__BuildControl__control291();
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Each header label is built by its own method that returns a LiteralControl; the matching
         /// cell method below wraps it in a td.
@@ -956,6 +1178,15 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.GridView __BuildControlgvShowdata() {
+            System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.GridView();
+            this.gvShowdata = @__ctrl;
+            @__ctrl.ID = "gvShowdata";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.LiteralControl __BuildControl__control315() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                               \r\n                                ");
@@ -1264,6 +1495,65 @@ namespace ASP {
             #line default
             #line hidden
             return @__ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<div>\r\n<div>\r\n<div>\r\n<h4>Attendance Report</h4>\r\n"));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label>Department</label>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlDept());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label>Employee</label>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlEmpName());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label>Month From</label>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlMonthFrom());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label>Year From</label>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlYearFrom());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label>Month To</label>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlMonthTo());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label>Year To</label>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlddlYearTo());
+            @__parser.AddParsedSubObject(this.__BuildControlbtnShow());
+            @__parser.AddParsedSubObject(this.__BuildControlLinkdownload());
+            @__parser.AddParsedSubObject(this.__BuildControlbtnExprotExcel());
+            @__parser.AddParsedSubObject(this.__BuildControltableReport());
+            @__parser.AddParsedSubObject(this.__BuildControl__control314());
+            @__parser.AddParsedSubObject(this.__BuildControlgvShowdata());
+            @__parser.AddParsedSubObject(this.__BuildControl__control315());
+            @__parser.AddParsedSubObject(this.__BuildControlHidden1());
+            @__parser.AddParsedSubObject(this.__BuildControl__control316());
+            @__parser.AddParsedSubObject(this.__BuildControlHidden2());
+            @__parser.AddParsedSubObject(this.__BuildControl__control317());
+            @__parser.AddParsedSubObject(this.__BuildControlHidden3());
+            @__parser.AddParsedSubObject(this.__BuildControl__control318());
+            @__parser.AddParsedSubObject(this.__BuildControlHidden4());
+            @__parser.AddParsedSubObject(this.__BuildControl__control319());
+            @__parser.AddParsedSubObject(this.__BuildControl__control320());
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControlTree(attendancereport_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n<title>Attendance Report</title>\r\n</head>\r\n<body>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        /// <summary>
+        /// The trace data is for Visual Studio's Page Inspector, which is not attached here, so
+        /// nothing is done with it and the page renders the same.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __PageInspector_SetTraceData(object[] parameters) {
         }
     }
 }

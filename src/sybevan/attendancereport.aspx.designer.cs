@@ -25,5 +25,17 @@ namespace sybevan
         protected global::System.Web.UI.WebControls.LinkButton Linkdownload;
 
         protected global::System.Web.UI.WebControls.ImageButton btnExprotExcel;
+
+        protected global::System.Web.UI.HtmlControls.HtmlTable tableReport;
+
+        protected global::System.Web.UI.WebControls.GridView gvShowdata;
+
+        protected global::System.Web.UI.HtmlControls.HtmlInputHidden Hidden1;
+
+        protected global::System.Web.UI.HtmlControls.HtmlInputHidden Hidden2;
+
+        protected global::System.Web.UI.HtmlControls.HtmlInputHidden Hidden3;
+
+        protected global::System.Web.UI.HtmlControls.HtmlInputHidden Hidden4;
     }
 }

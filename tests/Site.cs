@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>One browser against the running site: its own cookies, redirects not followed.</summary>
+    public class Site
+    {
+        public static readonly Uri Root = new Uri(Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080/");
+        public readonly HttpClient Client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { BaseAddress = Root };
+
+        public Task<HttpResponseMessage> SignIn(string usercode, string userid) =>
+            Client.PostAsync("null_home.aspx", new FormUrlEncodedContent(new Dictionary<string, string> { ["usercode"] = usercode, ["userid"] = userid }));
+
+        public async Task<string> Open()
+        {
+            var response = await Client.GetAsync("attendancereport.aspx");
+            var html = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.OK, html);
+            return html;
+        }
+
+        /// <summary>Posts the page's form back as a browser does: its hidden fields, each list's selected value, then the given fields.</summary>
+        public Task<HttpResponseMessage> PostBack(string html, params (string name, string value)[] fields)
+        {
+            var form = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(html, "<input type=\"hidden\" name=\"(__\\w+)\" id=\"\\w+\" value=\"([^\"]*)\""))
+                form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (Match m in Regex.Matches(html, "<select name=\"(\\w+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+            {
+                var options = Options(html, m.Groups[1].Value);
+                var selected = Regex.Match(m.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                form[m.Groups[1].Value] = selected.Success ? WebUtility.HtmlDecode(selected.Groups[1].Value) : options.FirstOrDefault().value;
+            }
+            foreach (var (name, value) in fields)
+                form[name] = value;
+            return Client.PostAsync("attendancereport.aspx", new FormUrlEncodedContent(form));
+        }
+
+        public static List<(string text, string value)> Options(string html, string select)
+        {
+            var list = Regex.Match(html, "<select name=\"" + select + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
+            Assert.True(list.Success, "no list " + select);
+            return Regex.Matches(list.Groups[1].Value, "<option[^>]*value=\"([^\"]*)\"[^>]*>([^<]*)</option>")
+                .Select(m => (WebUtility.HtmlDecode(m.Groups[2].Value), WebUtility.HtmlDecode(m.Groups[1].Value))).ToList();
+        }
+    }
+}
