@@ -162,7 +162,7 @@ public partial class attendancereport : System.Web.UI.Page
 
 
             ddlDept.SelectedIndex = -1;
-            ddlDept.Items.Insert(0, ("(Please Select Department)"));
+            ddlDept.Items.Insert(0, new ListItem("(Please Select Department)", ""));
 
         }
         else
