@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -16,14 +15,6 @@ namespace tests
             var site = new Site();
             await site.SignIn("U1", userid);
             return (site, await site.Open());
-        }
-
-        static async Task<string> PickDepartment(Site site, string html, string department)
-        {
-            var response = await site.PostBack(html, ("ddlDept", department), ("__EVENTTARGET", "ddlDept"));
-            html = await response.Content.ReadAsStringAsync();
-            Assert.True(response.StatusCode == HttpStatusCode.OK, html);
-            return html;
         }
 
         static string[] Employees(string html) => Site.Options(html, "ddlEmpName").Select(o => o.text).ToArray();
@@ -49,13 +40,13 @@ namespace tests
             var (site, html) = await OpenAs("GUARD-DESK");
             Assert.Equal(Everyone, Employees(html));
 
-            html = await PickDepartment(site, html, "1");
+            html = await site.PickDepartment(html, "1");
             Assert.Equal(new[] { "(Please Select Employee)", "Asha Rao", "Bilal Khan" }, Employees(html));
 
-            html = await PickDepartment(site, html, "3");
+            html = await site.PickDepartment(html, "3");
             Assert.Equal(new[] { "(No Employee Found!)" }, Employees(html));
 
-            html = await PickDepartment(site, html, "");
+            html = await site.PickDepartment(html, "");
             Assert.Equal(Everyone, Employees(html));
         }
 
@@ -63,7 +54,7 @@ namespace tests
         public async Task AnAdminWhoChangesTheDepartmentStillSeesEveryEmployee()
         {
             var (site, html) = await OpenAs("ADMIN");
-            html = await PickDepartment(site, html, "2");
+            html = await site.PickDepartment(html, "2");
             Assert.Equal(Everyone, Employees(html));
         }
     }

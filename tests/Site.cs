@@ -43,6 +43,28 @@ namespace tests
             return Client.PostAsync("attendancereport.aspx", new FormUrlEncodedContent(form));
         }
 
+        public async Task<string> Post(string html, params (string name, string value)[] fields)
+        {
+            var response = await PostBack(html, fields);
+            html = await response.Content.ReadAsStringAsync();
+            Assert.True(response.StatusCode == HttpStatusCode.OK, html);
+            return html;
+        }
+
+        /// <summary>Picks a department as the list's automatic postback does.</summary>
+        public Task<string> PickDepartment(string html, string department) =>
+            Post(html, ("ddlDept", department), ("__EVENTTARGET", "ddlDept"));
+
+        /// <summary>The cells' text of each row of the table with that id, header cells included; none when there is no such table.</summary>
+        public static List<string[]> Rows(string html, string table)
+        {
+            var match = Regex.Match(html, "<table[^>]* id=\"" + table + "\"[^>]*>(.*?)</table>", RegexOptions.Singleline);
+            return Regex.Matches(match.Groups[1].Value, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline)
+                .Select(row => Regex.Matches(row.Groups[1].Value, "<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.Singleline)
+                    .Select(cell => WebUtility.HtmlDecode(cell.Groups[1].Value).Trim()).ToArray())
+                .ToList();
+        }
+
         public static List<(string text, string value)> Options(string html, string select)
         {
             var list = Regex.Match(html, "<select name=\"" + select + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline);

@@ -319,6 +319,25 @@ public partial class attendancereport : System.Web.UI.Page
     protected void btnShow_Click(object sender, EventArgs e)
     {
         Linkdownload.Visible = false;
+
+        _SqlCmdObj.Connection = _SqlConObj;
+        _SqlCmdObj.CommandType = CommandType.StoredProcedure;
+        _SqlCmdObj.CommandText = "SYBEVAN_SP_SELECT_ATTENDANCE_REPORT";
+
+        // A department or an employee list still at its prompt (item 0) sends 0, for all.
+        _SqlCmdObj.Parameters.AddWithValue("@Department", ddlDept.SelectedIndex > 0 ? Convert.ToInt32(ddlDept.SelectedItem.Value) : 0);
+        _SqlCmdObj.Parameters.AddWithValue("@Empid", ddlEmpName.SelectedIndex > 0 ? Convert.ToInt32(ddlEmpName.SelectedItem.Value) : 0);
+        _SqlCmdObj.Parameters.AddWithValue("@MonthFrom", Convert.ToInt32(ddlMonthFrom.SelectedItem.Value));
+        _SqlCmdObj.Parameters.AddWithValue("@YearFrom", Convert.ToInt32(ddlYearFrom.SelectedItem.Value));
+        _SqlCmdObj.Parameters.AddWithValue("@MonthTo", Convert.ToInt32(ddlMonthTo.SelectedItem.Value));
+        _SqlCmdObj.Parameters.AddWithValue("@YearTo", Convert.ToInt32(ddlYearTo.SelectedItem.Value));
+
+        _SqlCmdObj.CommandTimeout = 36000;
+        _SqlDaObj = new SqlDataAdapter(_SqlCmdObj);
+        _Ds = new DataSet();
+        _SqlDaObj.Fill(_Ds);
+        gvShowdata.DataSource = _Ds.Tables[0];
+        gvShowdata.DataBind();
     }
 
     protected void linkDownload_Click(object sender, EventArgs e)
