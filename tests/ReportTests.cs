@@ -12,13 +12,13 @@ namespace tests
     {
         static readonly string Year = DateTime.Now.Year.ToString();
 
-        static async Task<(Site site, string html)> Show(string monthFrom)
+        static async Task<(Site site, string html)> Show(string employee, string monthFrom)
         {
             var site = new Site();
             await site.SignIn("U1", "ADMIN");
             var html = await site.Open();
             html = await site.PickDepartment(html, "1");
-            html = await site.Post(html, ("ddlEmpName", "101"), ("ddlMonthFrom", monthFrom), ("ddlYearFrom", Year),
+            html = await site.Post(html, ("ddlEmpName", employee), ("ddlMonthFrom", monthFrom), ("ddlYearFrom", Year),
                 ("ddlMonthTo", "2"), ("ddlYearTo", Year), ("btnShow", "Show"));
             return (site, html);
         }
@@ -37,23 +37,27 @@ namespace tests
         [Fact]
         public async Task ShowGivesOneRowPerMonthUnderTheHeaderRow()
         {
-            var (_, html) = await Show("1");
+            var (_, html) = await Show("101", "1");
             Assert.Equal(Site.Rows(html, "tableReport").Single(), Site.Rows(html, "gvShowdata")[0]);
             AssertReport(html);
             Assert.DoesNotContain("Linkdownload", html);
         }
 
         [Fact]
-        public async Task AMonthLeftAtItsPromptShowsNoRows()
+        public async Task ListsLeftAtTheirPromptsShowAllEmployeesOrNoMonths()
         {
-            var (_, html) = await Show("0");
+            var (_, html) = await Show("(Please Select Employee)", "1");
+            Assert.Equal(new[] { "Asha Rao January " + Year, "Asha Rao February " + Year, "Bilal Khan January " + Year },
+                Site.Rows(html, "gvShowdata").Skip(1).Select(row => row[1] + " " + row[3]));
+
+            (_, html) = await Show("101", "0");
             Assert.Empty(Site.Rows(html, "gvShowdata"));
         }
 
         [Fact]
         public async Task ExportAfterShowDownloadsTheGridAsExcel()
         {
-            var (site, html) = await Show("1");
+            var (site, html) = await Show("101", "1");
             var response = await Export(site, html);
             Assert.Equal("application/vnd.ms-excel", response.Content.Headers.ContentType.MediaType);
             Assert.Equal("attachment", response.Content.Headers.ContentDisposition.DispositionType);

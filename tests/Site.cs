@@ -34,9 +34,8 @@ namespace tests
                 form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
             foreach (Match m in Regex.Matches(html, "<select name=\"(\\w+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
             {
-                var options = Options(html, m.Groups[1].Value);
                 var selected = Regex.Match(m.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
-                form[m.Groups[1].Value] = selected.Success ? WebUtility.HtmlDecode(selected.Groups[1].Value) : options.FirstOrDefault().value;
+                form[m.Groups[1].Value] = selected.Success ? WebUtility.HtmlDecode(selected.Groups[1].Value) : Options(html, m.Groups[1].Value).First().value;
             }
             foreach (var (name, value) in fields)
                 form[name] = value;
