@@ -76,7 +76,7 @@ async Task Send(Stream stream, byte[] message)
 {
     const int room = 4096 - 8;
     byte id = 1;
-    for (int offset = 0; offset == 0 || offset < message.Length; offset += room, id++)
+    for (int offset = 0; offset < message.Length; offset += room, id++)
     {
         var length = Math.Min(room, message.Length - offset);
         var packet = new byte[8 + length];
