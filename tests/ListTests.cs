@@ -10,19 +10,12 @@ namespace tests
     {
         static readonly string[] Everyone = { "(Please Select Employee)", "Asha Rao", "Bilal Khan", "Chitra Das" };
 
-        static async Task<(Site site, string html)> OpenAs(string userid)
-        {
-            var site = new Site();
-            await site.SignIn("U1", userid);
-            return (site, await site.Open());
-        }
-
         static string[] Employees(string html) => Site.Options(html, "ddlEmpName").Select(o => o.text).ToArray();
 
         [Fact]
         public async Task AnAdminSeesEveryDepartmentAndEmployeeTenYearsAndTwelveMonths()
         {
-            var (_, html) = await OpenAs("ADMIN");
+            var (_, html) = await Site.OpenAs("ADMIN");
             Assert.Equal(new[] { ("(Please Select Department)", ""), ("Guards", "1"), ("Office", "2"), ("Stores", "3") }, Site.Options(html, "ddlDept"));
             Assert.Equal(Everyone, Employees(html));
             Assert.Equal(new[] { "101", "102", "201" }, Site.Options(html, "ddlEmpName").Skip(1).Select(o => o.value));
@@ -37,7 +30,7 @@ namespace tests
         [Fact]
         public async Task ADepartmentUserSeesTheChosenDepartmentsEmployees()
         {
-            var (site, html) = await OpenAs("GUARD-DESK");
+            var (site, html) = await Site.OpenAs("GUARD-DESK");
             Assert.Equal(Everyone, Employees(html));
 
             html = await site.PickDepartment(html, "1");
@@ -53,7 +46,7 @@ namespace tests
         [Fact]
         public async Task AnAdminWhoChangesTheDepartmentStillSeesEveryEmployee()
         {
-            var (site, html) = await OpenAs("ADMIN");
+            var (site, html) = await Site.OpenAs("ADMIN");
             html = await site.PickDepartment(html, "2");
             Assert.Equal(Everyone, Employees(html));
         }

@@ -14,9 +14,7 @@ namespace tests
 
         static async Task<(Site site, string html)> Show(string employee, string monthFrom)
         {
-            var site = new Site();
-            await site.SignIn("U1", "ADMIN");
-            var html = await site.Open();
+            var (site, html) = await Site.OpenAs("ADMIN");
             html = await site.PickDepartment(html, "1");
             html = await site.Post(html, ("ddlEmpName", employee), ("ddlMonthFrom", monthFrom), ("ddlYearFrom", Year),
                 ("ddlMonthTo", "2"), ("ddlYearTo", Year), ("btnShow", "Show"));
@@ -71,9 +69,8 @@ namespace tests
         [Fact]
         public async Task ExportWithoutShowAlertsAndDownloadsNothing()
         {
-            var site = new Site();
-            await site.SignIn("U1", "ADMIN");
-            var response = await Export(site, await site.Open());
+            var (site, html) = await Site.OpenAs("ADMIN");
+            var response = await Export(site, html);
             Assert.Equal("text/html", response.Content.Headers.ContentType.MediaType);
             Assert.Null(response.Content.Headers.ContentDisposition);
             Assert.Contains("alert('Show data is not Available, So Export is not available.')", await response.Content.ReadAsStringAsync());

@@ -18,8 +18,7 @@ namespace tests
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
             Assert.EndsWith("/attendancereport.aspx", response.Headers.Location.ToString());
 
-            response = await site.Client.GetAsync("attendancereport.aspx");
-            Assert.NotEqual(HttpStatusCode.Found, response.StatusCode);
+            await site.Open();
         }
     }
 }

@@ -18,6 +18,14 @@ namespace tests
         public Task<HttpResponseMessage> SignIn(string usercode, string userid) =>
             Client.PostAsync("null_home.aspx", new FormUrlEncodedContent(new Dictionary<string, string> { ["usercode"] = usercode, ["userid"] = userid }));
 
+        /// <summary>A new browser that signs in with that user id and opens the page.</summary>
+        public static async Task<(Site site, string html)> OpenAs(string userid)
+        {
+            var site = new Site();
+            await site.SignIn("U1", userid);
+            return (site, await site.Open());
+        }
+
         public async Task<string> Open()
         {
             var response = await Client.GetAsync("attendancereport.aspx");
