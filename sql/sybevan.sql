@@ -13,8 +13,9 @@ CREATE TABLE IF NOT EXISTS employee (
     department_id integer REFERENCES department (id)
 );
 
--- Every department. The page's command still carries @Userid or @Department from the employee call.
-CREATE OR REPLACE FUNCTION SYBEVAN_SP_SELECT_DEPARTMENT_DETAIL(userid text DEFAULT NULL, department integer DEFAULT NULL)
+-- Every department; the procedure takes no parameters. (Earlier schemas declared two: dropped.)
+DROP FUNCTION IF EXISTS SYBEVAN_SP_SELECT_DEPARTMENT_DETAIL(text, integer);
+CREATE OR REPLACE FUNCTION SYBEVAN_SP_SELECT_DEPARTMENT_DETAIL()
 RETURNS TABLE ("ODEPARTMENTID" integer, "ODEPARTMENTNAME" text)
 LANGUAGE sql STABLE AS $$
     SELECT id, name FROM department ORDER BY name

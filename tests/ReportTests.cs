@@ -53,6 +53,16 @@ namespace tests
         }
 
         [Fact]
+        public async Task ShowPostedWithADepartmentChangeReportsThatDepartment()
+        {
+            // Without script the department's change comes with Show, and the employee list reloads first.
+            var (site, html) = await Site.OpenAs("ADMIN");
+            html = await site.Post(html, ("ddlDept", "1"), ("ddlMonthFrom", "1"), ("ddlYearFrom", Year),
+                ("ddlMonthTo", "2"), ("ddlYearTo", Year), ("btnShow", "Show"));
+            Assert.Equal(new[] { "Asha Rao", "Asha Rao", "Bilal Khan" }, Site.Rows(html, "gvShowdata").Skip(1).Select(row => row[1]));
+        }
+
+        [Fact]
         public async Task ExportAfterShowDownloadsTheGridAsExcel()
         {
             var (site, html) = await Show("101", "1");

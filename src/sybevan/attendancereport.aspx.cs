@@ -138,6 +138,7 @@ public partial class attendancereport : System.Web.UI.Page
         _SqlCmdObj.Connection = _SqlConObj;
         _SqlCmdObj.CommandType = CommandType.StoredProcedure;
         _SqlCmdObj.CommandText = "SYBEVAN_SP_SELECT_DEPARTMENT_DETAIL";
+        _SqlCmdObj.Parameters.Clear();
 
 
 
@@ -323,6 +324,7 @@ public partial class attendancereport : System.Web.UI.Page
         _SqlCmdObj.Connection = _SqlConObj;
         _SqlCmdObj.CommandType = CommandType.StoredProcedure;
         _SqlCmdObj.CommandText = "SYBEVAN_SP_SELECT_ATTENDANCE_REPORT";
+        _SqlCmdObj.Parameters.Clear();
 
         // A department or an employee list still at its prompt (item 0) sends 0, for all.
         _SqlCmdObj.Parameters.AddWithValue("@Department", ddlDept.SelectedIndex > 0 ? Convert.ToInt32(ddlDept.SelectedItem.Value) : 0);
