@@ -102,7 +102,7 @@ public partial class attendancereport : System.Web.UI.Page
 
             ddlEmpName.DataMember = _Ds.Tables[0].TableName;
             ddlEmpName.DataTextField = "OEMPNAME";
-            ddlEmpName.DataValueField = "OEMPID"; ;
+            ddlEmpName.DataValueField = "OEMPID";
             ddlEmpName.DataBind();
 
 
@@ -158,7 +158,7 @@ public partial class attendancereport : System.Web.UI.Page
 
             ddlDept.DataTextField = "ODEPARTMENTNAME";
 
-            ddlDept.DataValueField = "ODEPARTMENTID"; ;
+            ddlDept.DataValueField = "ODEPARTMENTID";
             ddlDept.DataBind();
 
 
@@ -234,7 +234,7 @@ public partial class attendancereport : System.Web.UI.Page
 
             ddlEmpName.DataTextField = "OEMPNAME";
 
-            ddlEmpName.DataValueField = "OEMPID"; ;
+            ddlEmpName.DataValueField = "OEMPID";
             ddlEmpName.DataBind();
 
 
