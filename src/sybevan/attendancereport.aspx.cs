@@ -80,7 +80,7 @@ public partial class attendancereport : System.Web.UI.Page
         {
             _SqlCmdObj.Parameters.AddWithValue("@Userid", "USER");
         }
-        else if (ddlDept.SelectedItem == null || String.IsNullOrEmpty(Convert.ToString(ddlDept.SelectedItem.Value)) == true)
+        else if (ddlDept.SelectedItem == null || String.IsNullOrEmpty(ddlDept.SelectedItem.Value) == true)
         {
             // 0 stands for "no department chosen" when nothing is selected or the value is empty.
             _SqlCmdObj.Parameters.AddWithValue("@Department", 0);
@@ -206,7 +206,7 @@ public partial class attendancereport : System.Web.UI.Page
         {
             _SqlCmdObj.Parameters.AddWithValue("@Userid", "USER");
         }
-        else if (ddlDept.SelectedItem == null || String.IsNullOrEmpty(Convert.ToString(ddlDept.SelectedItem.Value)) == true)
+        else if (ddlDept.SelectedItem == null || String.IsNullOrEmpty(ddlDept.SelectedItem.Value) == true)
         {
             _SqlCmdObj.Parameters.AddWithValue("@Department", 0);
         }
