@@ -109,14 +109,14 @@ public partial class attendancereport : System.Web.UI.Page
             // The prompt is inserted after DataBind so that it sits above the bound rows as item
             // 0.
             ddlEmpName.SelectedIndex = -1;
-            ddlEmpName.Items.Insert(0, ("(Please Select Employee)"));
+            ddlEmpName.Items.Insert(0, "(Please Select Employee)");
 
         }
         else
         {
             ddlEmpName.SelectedIndex = -1;
             // The prompt is still added when no rows come back, so the list is never empty.
-            ddlEmpName.Items.Insert(0, ("(No Employee Found!)"));
+            ddlEmpName.Items.Insert(0, "(No Employee Found!)");
 
 
 
@@ -169,7 +169,7 @@ public partial class attendancereport : System.Web.UI.Page
         else
         {
             ddlDept.SelectedIndex = -1;
-            ddlDept.Items.Insert(0, ("(No Department Found!)"));
+            ddlDept.Items.Insert(0, "(No Department Found!)");
 
 
 
@@ -239,13 +239,13 @@ public partial class attendancereport : System.Web.UI.Page
 
 
             ddlEmpName.SelectedIndex = -1;
-            ddlEmpName.Items.Insert(0, ("(Please Select Employee)"));
+            ddlEmpName.Items.Insert(0, "(Please Select Employee)");
 
         }
         else
         {
             ddlEmpName.SelectedIndex = -1;
-            ddlEmpName.Items.Insert(0, ("(No Employee Found!)"));
+            ddlEmpName.Items.Insert(0, "(No Employee Found!)");
 
 
 
