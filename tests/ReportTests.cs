@@ -53,7 +53,7 @@ namespace tests
         }
 
         [Fact]
-        public async Task ShowPostedWithADepartmentChangeReportsThatDepartment()
+        public async Task ShowPostedWithADepartmentChangeStillGivesTheReport()
         {
             // Without script the department's change comes with Show, and the employee list reloads first.
             var (site, html) = await Site.OpenAs("ADMIN");
